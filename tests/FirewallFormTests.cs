@@ -38,17 +38,18 @@ namespace K.Firewall
         [Fact]
         public void StartOpensTheWindow()
         {
+            string window = null;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
                 Form form = Application.OpenForms[0];
-                dialog = form.Text + " " + form.Controls["portTexttBox"].Text + " " + ((RadioButton)form.Controls["inRadioButton"]).Checked;
+                window = form.Text + " " + form.Controls["portTexttBox"].Text + " " + ((RadioButton)form.Controls["inRadioButton"]).Checked;
                 timer.Stop();
                 form.Close();
             };
             timer.Start();
             typeof(FirewallForm).Assembly.EntryPoint.Invoke(null, null);
-            Assert.Equal("Firewall 1111 True", dialog);
+            Assert.Equal("Firewall 1111 True", window);
         }
 
         [Theory]
