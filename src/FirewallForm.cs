@@ -13,16 +13,16 @@ namespace K.Firewall
         private void disavleFirewallButton_Click(object sender, EventArgs e)
         {
             // IN is the default, matching the IN radio button that starts checked.
-            string FILTER_TYPE = "IN";
+            string direction = "IN";
             if (outRadioButton.Checked)
             {
-                FILTER_TYPE = "OUT";
+                direction = "OUT";
             }
             // The confirmation appears only when AllowThisProgram returns true; a false result
             // shows nothing.
-            if (FireWallManager.AllowThisProgram("", "TCP", portTexttBox.Text, "", FILTER_TYPE))
+            if (FireWallManager.AllowThisProgram("", "TCP", portTexttBox.Text, "", direction))
             {
-                MessageBox.Show("New firewall rule added for TCP port " + portTexttBox.Text + "(" + FILTER_TYPE +")", this.Text
+                MessageBox.Show("New firewall rule added for TCP port " + portTexttBox.Text + "(" + direction +")", this.Text
                     , MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
